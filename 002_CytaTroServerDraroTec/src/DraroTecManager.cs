@@ -1,0 +1,7 @@
+using Newtonsoft.Json;
+using System.Net.Http;
+using System.Net.Http.Headers;
+
+namespace CytaTro.Server.DraroTec
+{
+}
