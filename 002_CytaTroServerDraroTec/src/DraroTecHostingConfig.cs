@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using RoyalUtils;
 using System.Net.Http;
 
 namespace CytaTro.Server.DraroTec
@@ -34,5 +33,12 @@ namespace CytaTro.Server.DraroTec
         DraroTecClient,
 
         DataLoader
+    }
+
+    /// <summary>
+    /// The hosting configuration that IDraroTecClient.SendAsync receives.
+    /// </summary>
+    public class DraroTecHostingConfig
+    {
     }
 }
