@@ -111,8 +111,8 @@ internal static class ManagementVariables
             tempDict.Add(bminq.rpoup, OperationName064);
             tempDict.Add(bminq.rpouq, OperationName065);
             tempDict.Add(bminq.rpour, OperationName066);
-            // Not every OperationNameNNN appears in this table. Numbers 014 to 018, 106, 117 and
-            // 118 have no code here. A code that is not added makes the indexer throw
+            // Not every OperationNameNNN appears in this table. Numbers 106, 117 and 118 have no
+            // code here. A code that is not added makes the indexer throw
             // KeyNotFoundException; use TryGetValue when a code might be missing.
             tempDict.Add(bminq.rpovl, OperationName037);
             tempDict.Add(bminq.rpovm, OperationName038);
@@ -149,6 +149,11 @@ internal static class ManagementVariables
             tempDict.Add(bminq.rpowe, OperationName012);
             tempDict.Add(bminq.rpowf, OperationName013);
             tempDict.Add(bminq.rpowb, OperationName009);
+            tempDict.Add(bminq.rpowg, OperationName014);
+            tempDict.Add(bminq.rpowh, OperationName015);
+            tempDict.Add(bminq.rpowi, OperationName016);
+            tempDict.Add(bminq.rpowj, OperationName017);
+            tempDict.Add(bminq.rpowk, OperationName018);
             tempDict.Add(bminq.rpowl, OperationName019);
             tempDict.Add(bminq.rpowm, OperationName020);
             tempDict.Add(bminq.rpown, OperationName021);
@@ -358,8 +363,8 @@ internal static class ManagementVariables
             // This maps empty to rporx as well, so a blank name gives the same code whichever code
             // table is consulted.
             tempDict.Add(string.Empty, bminq.rporx);
-            // rpowg to rpowk have no entry in ManagementOperationNameDict. Reading their display
-            // text through that table's indexer throws KeyNotFoundException.
+            // rpowg to rpowk take their display text from OperationName014 to 018 in
+            // ManagementOperationNameDict.
             tempDict.Add(bmiou.rgsqk(31504), bminq.rpowg);
             tempDict.Add(bmiou.rgsqk(31598), bminq.rpowh);
             tempDict.Add(bmiou.rgsqk(31610), bminq.rpowi);
@@ -470,8 +475,7 @@ internal static class ManagementVariables
     internal static readonly string OperationName013 = bmiou.rgsqk(20086);
 
     /// <summary>
-    /// OperationName014 to 018 are not placed in any table shown here. They are reachable only by
-    /// reading the field directly.
+    /// OperationName014 to 018 are the names of rpowg to rpowk in ManagementOperationNameDict.
     /// </summary>
     internal static readonly string OperationName014 = bmiou.rgsqk(16984);
 
