@@ -1,0 +1,6 @@
+/// <summary>
+/// The base of ProxyBuilder's results.
+/// </summary>
+internal abstract class agxqm
+{
+}

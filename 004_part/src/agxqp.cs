@@ -1,0 +1,18 @@
+/// <summary>
+/// ProxyBuilder's result when a factory binds targets later; the factory's method is named Name.
+/// </summary>
+internal sealed class agxqp : agxqm
+{
+	internal readonly string Name;
+
+	internal readonly object Factory;
+
+	internal readonly int kfrlt;
+
+	internal agxqp(string name, object factory, int kfrlt)
+	{
+		Name = name;
+		Factory = factory;
+		this.kfrlt = kfrlt;
+	}
+}
