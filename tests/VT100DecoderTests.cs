@@ -11,14 +11,21 @@ public class VT100DecoderTests
 	private class RecordingClient : IVT100DecoderClient
 	{
 		public DeviceStatus Status = DeviceStatus.Ok;
+		public string DeviceStatusAnswer = "0";
 		public readonly List<string> Calls = new List<string>();
 
-		public string OnDeviceStatus(IVT100Decoder decoder) => "0";
+		public string OnDeviceStatus(IVT100Decoder decoder) => DeviceStatusAnswer;
 		public DeviceStatus OnDecodeDeviceAttribute(IVT100Decoder decoder) => Status;
 		public void OnAnswerBack(IAnsiDecoder decoder, byte[] answer) => Calls.Add("answer " + Encoding.ASCII.GetString(answer).Replace("\x1B", "ESC"));
 		public void OnSetWindowSize(IVT100Decoder decoder, Size windowSize) => Calls.Add("size " + windowSize);
 		public void OnSetWindowPosition(IVT100Decoder decoder, Point topLeft) => Calls.Add("position " + topLeft);
 		public void OnTerminalReset(IAnsiDecoder decoder) => Calls.Add("reset");
+	}
+
+	private class AnswerCapturingDecoder : VT100Decoder
+	{
+		public string Answer;
+		protected override void OnAnswerBack(byte[] answer) => Answer = Encoding.ASCII.GetString(answer).Replace("\x1B", "ESC");
 	}
 
 	private static IVT100Decoder Subscribed(params RecordingClient[] clients)
@@ -31,15 +38,21 @@ public class VT100DecoderTests
 
 	private static byte[] Bytes(string text) => Encoding.ASCII.GetBytes(text);
 
-	[Theory]
-	[InlineData(DeviceStatus.Ok, "answer ESC[0n")]
-	[InlineData(DeviceStatus.Unknown, "answer ESC[3n")]
-	public void DeviceStatusRequestIsAnsweredWithTheClientsStatusOrFailure(DeviceStatus status, string expected)
+	[Fact]
+	public void DeviceStatusRequestIsAnsweredWithTheFirstClientsDeviceStatus()
 	{
-		var first = new RecordingClient { Status = status };
-		var second = new RecordingClient { Status = status };
+		var first = new RecordingClient { Status = DeviceStatus.Failure, DeviceStatusAnswer = "0" };
+		var second = new RecordingClient { DeviceStatusAnswer = "3" };
 		Subscribed(first, second).Input(Bytes("\x1B[5n"));
-		Assert.Equal(new[] { expected }, first.Calls);
+		Assert.Equal(new[] { "answer ESC[0n" }, first.Calls);
+	}
+
+	[Fact]
+	public void DeviceStatusRequestWithoutSubscribersIsAnsweredOk()
+	{
+		var decoder = new AnswerCapturingDecoder();
+		decoder.Input(Bytes("\x1B[5n"));
+		Assert.Equal("ESC[0n", decoder.Answer);
 	}
 
 	[Fact]

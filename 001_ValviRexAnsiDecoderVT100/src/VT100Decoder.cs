@@ -46,7 +46,7 @@ namespace ValviRex.Ansi.Decoder.VT100
 					if (cmdParams == "5")
 					{
 						// Device-Status: ESC[5n
-						var okStatus = ((int)OnDecodeDeviceAttribute()).ToString();
+						var okStatus = OnDeviceStatus();
 						// The reply is ESC, '[', the decimal digits and 'n', so a status of 0
 						// needs four bytes: ESC [ 0 n.
 						var status = new byte[2 + okStatus.Length + 1];
