@@ -46,15 +46,15 @@ namespace ValviRex.Ansi.Decoder.VT100
 					if (cmdParams == "5")
 					{
 						// Device-Status: ESC[5n
-						var okStatus = OnDeviceStatus();
+						var deviceStatus = OnDeviceStatus();
 						// The reply is ESC, '[', the decimal digits and 'n', so a status of 0
 						// needs four bytes: ESC [ 0 n.
-						var status = new byte[2 + okStatus.Length + 1];
+						var status = new byte[2 + deviceStatus.Length + 1];
 						var i = 0;
 						status[i++] = (byte)'\x1B';
 						status[i++] = (byte)'[';
-						foreach (var sItem in okStatus)
-							status[i++] = (byte)sItem;
+						foreach (var digit in deviceStatus)
+							status[i++] = (byte)digit;
 						status[i] = (byte)'n';
 						OnAnswerBack(status);
 					}
@@ -79,20 +79,20 @@ namespace ValviRex.Ansi.Decoder.VT100
 					{
 						// Requests with fewer than three fields or non-numeric values are dropped
 						// silently.
-						if (commands.Length >= 3 && int.TryParse(commands[1], out int iCommand1) && int.TryParse(commands[2], out int iCommand2))
+						if (commands.Length >= 3 && int.TryParse(commands[1], out int x) && int.TryParse(commands[2], out int y))
 						{
 							// 'topLeft'
-							OnSetWindowPosition(new Point(iCommand1, iCommand2));
+							OnSetWindowPosition(new Point(x, y));
 						}
 					}
 					else if (commands[0] == "14")
 					{
 						// Parameters arrive as height then width, so "14;480;640" gives Size(640,
 						// 480) with width taken from the third field.
-						if (commands.Length >= 3 && int.TryParse(commands[1], out int iCommand3) && int.TryParse(commands[2], out int iCommand4))
+						if (commands.Length >= 3 && int.TryParse(commands[1], out int height) && int.TryParse(commands[2], out int width))
 						{
 							// 'Size'
-							OnSetWindowSize(new Size(iCommand4, iCommand3));
+							OnSetWindowSize(new Size(width, height));
 						}
 					}
 					break;
