@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace CytaTro.Server.DraroTec.Helpers
 {
-    public class SecureGatewayClientSoftwareMapper : System.Object
+    public class SecureGatewayClientSoftwareMapper
     {
         static Dictionary<string, string> mapper;
 
