@@ -39,10 +39,9 @@ internal sealed class DelegateTypeFactory
 		// domain for the AppDomain instance method.
 		AssemblyBuilder assemblyBuilder = (AssemblyBuilder)defineMethod.Invoke(AppDomain.CurrentDomain, new object[2] { assemblyName, AssemblyBuilderAccess.Run });
 		moduleBuilder = assemblyBuilder.DefineDynamicModule(name);
-		Module[] modules = moduleBuilder.Assembly.GetModules();
 		// A dynamic assembly with one defined module returns that module first, so it is the
 		// module just defined.
-		DynamicModule = modules[0];
+		DynamicModule = moduleBuilder.Assembly.GetModules()[0];
 	}
 
 	/// <summary>
@@ -80,12 +79,12 @@ internal sealed class DelegateTypeFactory
 		// Field names are slices of the GUID type name: characters 0-3 and 4-7.
 		FieldBuilder methodField = typeBuilder.DefineField(typeName.Substring(0, 4), typeof(DynamicMethod), FieldAttributes.Private);
 		FieldBuilder typeField = typeBuilder.DefineField(typeName.Substring(4, 4), typeof(Type), FieldAttributes.Private);
-		ConstructorBuilder constructorBuilder = typeBuilder.DefineConstructor(MethodAttributes.FamANDAssem | MethodAttributes.Family | MethodAttributes.HideBySig, CallingConventions.Standard, new Type[2]
+		ConstructorBuilder constructorBuilder = typeBuilder.DefineConstructor(MethodAttributes.Public | MethodAttributes.HideBySig, CallingConventions.Standard, new Type[2]
 		{
 			typeof(DynamicMethod),
 			typeof(Type)
 		});
-		ConstructorInfo baseConstructor = typeof(object).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
+		ConstructorInfo baseConstructor = typeof(object).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
 		ILGenerator iLGenerator = constructorBuilder.GetILGenerator();
 		// The base object constructor runs before the fields are stored.
 		iLGenerator.Emit(OpCodes.Ldarg_0);
@@ -99,7 +98,7 @@ internal sealed class DelegateTypeFactory
 		iLGenerator.Emit(OpCodes.Ret);
 		// The generated method is named after the dynamic method and returns a Delegate bound to
 		// its object argument.
-		iLGenerator = typeBuilder.DefineMethod(method.Name, MethodAttributes.FamANDAssem | MethodAttributes.Family | MethodAttributes.HideBySig, typeof(Delegate), new Type[1] { typeof(object) }).GetILGenerator();
+		iLGenerator = typeBuilder.DefineMethod(method.Name, MethodAttributes.Public | MethodAttributes.HideBySig, typeof(Delegate), new Type[1] { typeof(object) }).GetILGenerator();
 		MethodInfo createDelegate = typeof(DynamicMethod).GetMethod("CreateDelegate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 		{
 			typeof(Type),
@@ -122,12 +121,12 @@ internal sealed class DelegateTypeFactory
 	private Type DefineDelegateType(string name, Type returnType, Type[] parameterTypes)
 	{
 		TypeBuilder typeBuilder = moduleBuilder.DefineType(name, TypeAttributes.Public | TypeAttributes.Sealed | TypeAttributes.AutoClass, typeof(MulticastDelegate));
-		typeBuilder.DefineConstructor(MethodAttributes.FamANDAssem | MethodAttributes.Family | MethodAttributes.HideBySig | MethodAttributes.RTSpecialName, CallingConventions.Standard, new Type[2]
+		typeBuilder.DefineConstructor(MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.RTSpecialName, CallingConventions.Standard, new Type[2]
 		{
 			typeof(object),
 			typeof(IntPtr)
-		}).SetImplementationFlags(MethodImplAttributes.CodeTypeMask);
-		typeBuilder.DefineMethod("Invoke", MethodAttributes.FamANDAssem | MethodAttributes.Family | MethodAttributes.Virtual | MethodAttributes.HideBySig | MethodAttributes.NewSlot, returnType, parameterTypes).SetImplementationFlags(MethodImplAttributes.CodeTypeMask);
+		}).SetImplementationFlags(MethodImplAttributes.Runtime);
+		typeBuilder.DefineMethod("Invoke", MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.HideBySig | MethodAttributes.NewSlot, returnType, parameterTypes).SetImplementationFlags(MethodImplAttributes.Runtime);
 		return typeBuilder.CreateType();
 	}
 

@@ -92,8 +92,7 @@ internal class ProxyBinder
 		// Whether the call is virtual depends on the field being internal, not on the method.
 		iLGenerator.Emit(field.IsAssembly ? OpCodes.Callvirt : OpCodes.Call, method);
 		iLGenerator.Emit(OpCodes.Ret);
-		Delegate result = dynamicMethod.CreateDelegate(delegateType);
-		field.SetValue(null, result);
+		field.SetValue(null, dynamicMethod.CreateDelegate(delegateType));
 	}
 
 	/// <summary>
@@ -114,8 +113,7 @@ internal class ProxyBinder
 		EmitLoadArguments(iLGenerator, 0, count);
 		iLGenerator.Emit(OpCodes.Newobj, constructor);
 		iLGenerator.Emit(OpCodes.Ret);
-		Delegate result = dynamicMethod.CreateDelegate(delegateType);
-		field.SetValue(null, result);
+		field.SetValue(null, dynamicMethod.CreateDelegate(delegateType));
 	}
 
 	/// <summary>
