@@ -48,23 +48,23 @@ internal sealed class DelegateTypeFactory
 	/// Returns one delegate type per return/parameter signature and caches it under a signature key
 	/// stored on the descriptor.
 	/// </summary>
-	internal Type GetDelegateType(agxpi descriptor, agxpg context)
+	internal Type GetDelegateType(ProxyDescriptor descriptor, MethodContext context)
 	{
 		// The key is computed once per descriptor and reused on later calls.
-		if (descriptor.pnjcs == null)
+		if (descriptor.SignatureKey == null)
 		{
-			descriptor.pnjcs = BuildSignatureKey(context.kfrlo, context.kfrlp);
+			descriptor.SignatureKey = BuildSignatureKey(context.ReturnType, context.ParameterTypes);
 		}
 		// A Hashtable lookup yields null on a miss, which falls through to defining the type.
-		Type delegateType = (Type)delegateTypes[descriptor.pnjcs];
+		Type delegateType = (Type)delegateTypes[descriptor.SignatureKey];
 		if (delegateType != null)
 		{
 			return delegateType;
 		}
-		delegateType = DefineDelegateType(descriptor.pnjcs, context.kfrlo, context.kfrlp);
+		delegateType = DefineDelegateType(descriptor.SignatureKey, context.ReturnType, context.ParameterTypes);
 		// The type name equals the cache key, so defining the same key twice would reuse a type
 		// name in the module. The cache prevents that.
-		delegateTypes[descriptor.pnjcs] = delegateType;
+		delegateTypes[descriptor.SignatureKey] = delegateType;
 		return delegateType;
 	}
 

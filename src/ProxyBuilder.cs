@@ -8,18 +8,18 @@ internal sealed class ProxyBuilder
 	/// When the descriptor flag is set, a single unbound delegate is made now. Otherwise a factory
 	/// binds targets later.
 	/// </summary>
-	internal static agxqm Create(DelegateTypeFactory factory, agxpi descriptor, MethodBase method)
+	internal static Proxy Create(DelegateTypeFactory factory, ProxyDescriptor descriptor, MethodBase method)
 	{
-		agxpg context = new agxpg(factory.DynamicModule, method);
-		DynamicMethod dynamicMethod = context.uihmg(descriptor);
+		MethodContext context = new MethodContext(factory.DynamicModule, method);
+		DynamicMethod dynamicMethod = context.CreateDynamicMethod(descriptor);
 		// The delegate type is taken after the dynamic method is built from the same context, so
 		// both share one signature.
 		Type delegateType = factory.GetDelegateType(descriptor, context);
-		if (descriptor.kfrls)
+		if (descriptor.Unbound)
 		{
-			return new agxqo(dynamicMethod.CreateDelegate(delegateType), descriptor.kfrlt);
+			return new DelegateProxy(dynamicMethod.CreateDelegate(delegateType), descriptor.kfrlt);
 		}
 		object delegateFactory = factory.CreateDelegateFactory(dynamicMethod, delegateType);
-		return new agxqp(dynamicMethod.Name, delegateFactory, descriptor.kfrlt);
+		return new FactoryProxy(dynamicMethod.Name, delegateFactory, descriptor.kfrlt);
 	}
 }

@@ -18,10 +18,10 @@ public class ProxyBuilderTests
 	private static MethodInfo Method(string name) => typeof(Counter).GetMethod(name);
 
 	[Fact]
-	public void StaticMethodWithKfrlsGivesADelegateThatReturnsTheResult()
+	public void UnboundStaticMethodGivesADelegateThatReturnsTheResult()
 	{
-		var result = ProxyBuilder.Create(new DelegateTypeFactory(), new agxpi { kfrls = true, kfrlt = 7 }, Method("Twice"));
-		var made = Assert.IsType<agxqo>(result);
+		var result = ProxyBuilder.Create(new DelegateTypeFactory(), new ProxyDescriptor { Unbound = true, kfrlt = 7 }, Method("Twice"));
+		var made = Assert.IsType<DelegateProxy>(result);
 		Assert.Equal(42, made.Delegate.DynamicInvoke(21));
 		Assert.Equal(7, made.kfrlt);
 	}
@@ -29,7 +29,7 @@ public class ProxyBuilderTests
 	[Fact]
 	public void InstanceMethodGivesAFactoryThatBindsEachTarget()
 	{
-		var result = Assert.IsType<agxqp>(ProxyBuilder.Create(new DelegateTypeFactory(), new agxpi(), Method("Add")));
+		var result = Assert.IsType<FactoryProxy>(ProxyBuilder.Create(new DelegateTypeFactory(), new ProxyDescriptor(), Method("Add")));
 		MethodInfo bind = result.Factory.GetType().GetMethod(result.Name);
 		var first = new Counter();
 		var second = new Counter();
@@ -43,7 +43,7 @@ public class ProxyBuilderTests
 	public void OneSignatureGetsOneDelegateTypeAndAnotherAnother()
 	{
 		var factory = new DelegateTypeFactory();
-		Type TypeOf(string name) => factory.GetDelegateType(new agxpi(), new agxpg(factory.DynamicModule, Method(name)));
+		Type TypeOf(string name) => factory.GetDelegateType(new ProxyDescriptor(), new MethodContext(factory.DynamicModule, Method(name)));
 		Assert.Same(TypeOf("Twice"), TypeOf("Add"));
 		Assert.NotSame(TypeOf("Twice"), TypeOf("Echo"));
 	}
@@ -52,9 +52,9 @@ public class ProxyBuilderTests
 	public void DelegateFactoryBindsTheTargetItIsGiven()
 	{
 		var factory = new DelegateTypeFactory();
-		var context = new agxpg(factory.DynamicModule, Method("Add"));
-		var descriptor = new agxpi();
-		var delegateFactory = new DelegateFactory(context.uihmg(descriptor), factory.GetDelegateType(descriptor, context));
+		var context = new MethodContext(factory.DynamicModule, Method("Add"));
+		var descriptor = new ProxyDescriptor();
+		var delegateFactory = new DelegateFactory(context.CreateDynamicMethod(descriptor), factory.GetDelegateType(descriptor, context));
 		var target = new Counter();
 		delegateFactory.CreateDelegate(target).DynamicInvoke(4);
 		Assert.Equal(4, target.Value);

@@ -1,7 +1,7 @@
 /// <summary>
 /// ProxyBuilder's result when a factory binds targets later; the factory's method is named Name.
 /// </summary>
-internal sealed class agxqp : agxqm
+internal sealed class FactoryProxy : Proxy
 {
 	internal readonly string Name;
 
@@ -9,7 +9,7 @@ internal sealed class agxqp : agxqm
 
 	internal readonly int kfrlt;
 
-	internal agxqp(string name, object factory, int kfrlt)
+	internal FactoryProxy(string name, object factory, int kfrlt)
 	{
 		Name = name;
 		Factory = factory;

@@ -1,6 +1,6 @@
 /// <summary>
 /// The base of ProxyBuilder's results.
 /// </summary>
-internal abstract class agxqm
+internal abstract class Proxy
 {
 }

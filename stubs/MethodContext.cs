@@ -5,40 +5,40 @@ using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
 
-internal sealed class agxpg
+internal sealed class MethodContext
 {
 	private readonly Module module;
 
 	private readonly MethodInfo method;
 
 	// The method's return type; typeof(void) for none.
-	internal readonly Type kfrlo;
+	internal readonly Type ReturnType;
 
 	// The method's parameter types.
-	internal readonly Type[] kfrlp;
+	internal readonly Type[] ParameterTypes;
 
-	internal agxpg(Module module, MethodBase method)
+	internal MethodContext(Module module, MethodBase method)
 	{
 		this.module = module;
 		this.method = (MethodInfo)method;
-		kfrlo = this.method.ReturnType;
-		kfrlp = method.GetParameters().Select(p => p.ParameterType).ToArray();
+		ReturnType = this.method.ReturnType;
+		ParameterTypes = method.GetParameters().Select(p => p.ParameterType).ToArray();
 	}
 
 	/// <summary>
-	/// Without kfrls an object receiver comes first, so that CreateDelegate(delegateType, target) binds it.
+	/// Without Unbound an object receiver comes first, so that CreateDelegate(delegateType, target) binds it.
 	/// </summary>
-	internal DynamicMethod uihmg(agxpi descriptor)
+	internal DynamicMethod CreateDynamicMethod(ProxyDescriptor descriptor)
 	{
-		Type[] parameterTypes = descriptor.kfrls ? kfrlp : new[] { typeof(object) }.Concat(kfrlp).ToArray();
-		DynamicMethod dynamicMethod = new DynamicMethod(method.Name, kfrlo, parameterTypes, module, true);
+		Type[] parameterTypes = descriptor.Unbound ? ParameterTypes : new[] { typeof(object) }.Concat(ParameterTypes).ToArray();
+		DynamicMethod dynamicMethod = new DynamicMethod(method.Name, ReturnType, parameterTypes, module, true);
 		ILGenerator iLGenerator = dynamicMethod.GetILGenerator();
 		if (!method.IsStatic)
 		{
 			iLGenerator.Emit(OpCodes.Ldarg_0);
 			iLGenerator.Emit(OpCodes.Castclass, method.DeclaringType);
 		}
-		for (int i = parameterTypes.Length - kfrlp.Length; i < parameterTypes.Length; i++)
+		for (int i = parameterTypes.Length - ParameterTypes.Length; i < parameterTypes.Length; i++)
 		{
 			iLGenerator.Emit(OpCodes.Ldarg, (short)i);
 		}
